@@ -120,7 +120,7 @@ print(','.join(p.get_filename() for p in m.iter_attachments()))";
 			using (Form1 form = new Form1())
 			{
 				form.Show();
-				Field<TabControl>(form, "tabControlSetting").SelectedIndex = 1;
+				Field<TabControl>(form, "tabControlMain").SelectedIndex = 1;
 				Application.DoEvents();
 				Field<TextBox>(form, "textBoxSmtpServer").Text = server;
 				Field<TextBox>(form, "textBoxSmtpUser").Text = "user";

@@ -29,7 +29,7 @@ namespace Mailer
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			this.tabControlSetting = new System.Windows.Forms.TabControl();
+			this.tabControlMain = new System.Windows.Forms.TabControl();
 			this.tabPageSendMail = new System.Windows.Forms.TabPage();
 			this.addAttachments1 = new MailerControls.AddAttachments();
 			this.mailPriorityDropDownList1 = new MailerControls.MailPriorityDropDownList();
@@ -64,23 +64,23 @@ namespace Mailer
 			this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
 			this.contextMenuStripMain = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.toolStripMenuItemAbout = new System.Windows.Forms.ToolStripMenuItem();
-			this.tabControlSetting.SuspendLayout();
+			this.tabControlMain.SuspendLayout();
 			this.tabPageSendMail.SuspendLayout();
 			this.tabPageSetting.SuspendLayout();
 			this.groupBoxSmtp.SuspendLayout();
 			this.contextMenuStripMain.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// tabControlSetting
+			// tabControlMain
 			// 
-			this.tabControlSetting.Controls.Add(this.tabPageSendMail);
-			this.tabControlSetting.Controls.Add(this.tabPageSetting);
-			this.tabControlSetting.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.tabControlSetting.Location = new System.Drawing.Point(0, 0);
-			this.tabControlSetting.Name = "tabControlSetting";
-			this.tabControlSetting.SelectedIndex = 0;
-			this.tabControlSetting.Size = new System.Drawing.Size(623, 458);
-			this.tabControlSetting.TabIndex = 0;
+			this.tabControlMain.Controls.Add(this.tabPageSendMail);
+			this.tabControlMain.Controls.Add(this.tabPageSetting);
+			this.tabControlMain.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tabControlMain.Location = new System.Drawing.Point(0, 0);
+			this.tabControlMain.Name = "tabControlMain";
+			this.tabControlMain.SelectedIndex = 0;
+			this.tabControlMain.Size = new System.Drawing.Size(623, 458);
+			this.tabControlMain.TabIndex = 0;
 			// 
 			// tabPageSendMail
 			// 
@@ -421,11 +421,11 @@ namespace Mailer
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(623, 458);
 			this.ContextMenuStrip = this.contextMenuStripMain;
-			this.Controls.Add(this.tabControlSetting);
+			this.Controls.Add(this.tabControlMain);
 			this.Name = "Form1";
 			this.Text = "发送邮件";
 			this.Load += new System.EventHandler(this.Form1_Load);
-			this.tabControlSetting.ResumeLayout(false);
+			this.tabControlMain.ResumeLayout(false);
 			this.tabPageSendMail.ResumeLayout(false);
 			this.tabPageSendMail.PerformLayout();
 			this.tabPageSetting.ResumeLayout(false);
@@ -438,7 +438,7 @@ namespace Mailer
 
 		#endregion
 
-		private System.Windows.Forms.TabControl tabControlSetting;
+		private System.Windows.Forms.TabControl tabControlMain;
 		private System.Windows.Forms.TabPage tabPageSendMail;
 		private System.Windows.Forms.TabPage tabPageSetting;
 		private System.Windows.Forms.TextBox textBoxTo;
